@@ -1,0 +1,11 @@
+namespace Common.Managers.States
+{
+	public class StartParameter
+	{
+	}
+
+	public class State
+	{
+		public StartParameter startParameter;
+	}
+}

@@ -1,0 +1,4 @@
+// Plain stand-in for the DoozyUI asset, of which this project calls nothing.
+namespace DoozyUI
+{
+}
