@@ -24,15 +24,14 @@ public class FishingNotification : TopNotification
 	/// </summary>
 	private void Awake()
 	{
-		((UnityEvent)this.button.onClick).AddListener(new UnityAction(() =>
+		this.button.onClick.AddListener(() =>
 		{
-			StateMachineManager stateMachineManager = Manager.Get<StateMachineManager>();
 			PauseStateStartParameter startParameter = new PauseStateStartParameter();
 			startParameter.canSave = true;
 			startParameter.allowTimeChange = true;
 			startParameter.categoryToOpen = "Collections";
-			stateMachineManager.PushState<PauseState>((Common.Managers.States.StartParameter)startParameter);
-		}));
+			Manager.Get<StateMachineManager>().PushState<PauseState>(startParameter);
+		});
 	}
 
 	public override void SetElement(TopNotification.ShowInformation information)
