@@ -1,7 +1,6 @@
 using Common.Managers;
 using States;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.UI;
 
 public class FishingNotification : TopNotification
@@ -11,12 +10,6 @@ public class FishingNotification : TopNotification
 	public Image image;
 
 	public Text text;
-
-	private static UnityAction touchAction;
-
-	public FishingNotification()
-	{
-	}
 
 	/// <summary>
 	/// The listener is added once per instance, so each tap pushes one pause state that opens on
@@ -46,9 +39,5 @@ public class FishingNotification : TopNotification
 	public class CollectionUnlockedInformation : TopNotification.ShowInformation
 	{
 		public Sprite icon;
-
-		public CollectionUnlockedInformation()
-		{
-		}
 	}
 }
